@@ -1,0 +1,21 @@
+using System;
+
+namespace NugetPublishWizard.Models
+{
+    public class NugetDependencie
+    {
+        public string Id { get; set; }
+        public string Version { get; set; }
+        public override string ToString()
+        {
+            return string.Format("{0} ({1})", Id, Version);
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj.GetType() == typeof(DBNull))
+                return false;
+            return this.Id == ((NugetDependencie)obj).Id;
+        }
+    }
+}
