@@ -137,6 +137,7 @@ namespace NugetPublishWizard
             this.removeFileButton = new System.Windows.Forms.ToolStripButton();
             this._Page6 = new CristiPotlog.Controls.WizardPage();
             this._page6OutputDirectories = new System.Windows.Forms.ListBox();
+            this._page6SaveTemplatePath = new System.Windows.Forms.LinkLabel();
             this._page6NavigateToNugetLinkLabel = new System.Windows.Forms.LinkLabel();
             this._page6ApiKeyTextBox = new System.Windows.Forms.TextBox();
             this._page6ApiKeyLabel = new System.Windows.Forms.Label();
@@ -1109,7 +1110,7 @@ namespace NugetPublishWizard
             // _page4RequireLicenseAcceptanceCheckBox
             // 
             this._page4RequireLicenseAcceptanceCheckBox.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this._page4RequireLicenseAcceptanceCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.nugetPackageMetaDataBindingSource, "RequireLicenseAcceptance", true));
+            this._page4RequireLicenseAcceptanceCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.nugetPackageMetaDataBindingSource, "RequireLicenseAcceptance", true));
             this._page4RequireLicenseAcceptanceCheckBox.Location = new System.Drawing.Point(14, 305);
             this._page4RequireLicenseAcceptanceCheckBox.Name = "_page4RequireLicenseAcceptanceCheckBox";
             this._page4RequireLicenseAcceptanceCheckBox.Size = new System.Drawing.Size(225, 24);
@@ -1376,6 +1377,7 @@ namespace NugetPublishWizard
             this._Page6.Controls.Add(this._page6AddOutputDirectorie);
             this._Page6.Controls.Add(this._page6RemoveOutputDirectorie);
             this._Page6.Controls.Add(this._page6OutputDirectoryLabel);
+            this._Page6.Controls.Add(this._page6SaveTemplatePath);
             this._Page6.Description = "Please select at least one output directory.";
             this._Page6.Location = new System.Drawing.Point(0, 0);
             this._Page6.Name = "_Page6";
@@ -1478,6 +1480,18 @@ namespace NugetPublishWizard
             this._page6OutputDirectoryLabel.Size = new System.Drawing.Size(103, 13);
             this._page6OutputDirectoryLabel.TabIndex = 0;
             this._page6OutputDirectoryLabel.Text = "Output Directories";
+            // 
+            // _page6SaveTemplatePath
+            // 
+            this._page6SaveTemplatePath.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this._page6SaveTemplatePath.AutoSize = true;
+            this._page6SaveTemplatePath.Location = new System.Drawing.Point(12, 390);
+            this._page6SaveTemplatePath.Name = "_page6SaveTemplatePath";
+            this._page6SaveTemplatePath.Size = new System.Drawing.Size(102, 13);
+            this._page6SaveTemplatePath.TabIndex = 10;
+            this._page6SaveTemplatePath.TabStop = true;
+            this._page6SaveTemplatePath.Text = "save as template...";
+            this._page6SaveTemplatePath.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this._page6SaveTemplatePath_LinkClicked);
             // 
             // _Page7
             // 
@@ -1715,6 +1729,7 @@ namespace NugetPublishWizard
         private System.Windows.Forms.OpenFileDialog openExistingFileDialog;
         private System.Windows.Forms.ImageList buildPanelIcon;
         private System.Windows.Forms.ListBox _page6OutputDirectories;
+        private System.Windows.Forms.LinkLabel _page6SaveTemplatePath;
         private NugetPublishWizard.UI.SpinningProgress _page3FindDependencieSpinning;
         private CristiPotlog.Controls.WizardPage _Page8;
         private System.Windows.Forms.RadioButton _pageStartModePublishRadio;

@@ -51,6 +51,11 @@ namespace NugetPublishWizard
         public MainForm(string projectPath, string activeConfigurationName)
         {
             Initialize();
+
+            _pageStartModeCreateBasedOnProjectRadio.Checked = true;
+            _pageStartCreateBasedOnProjectPathLabel.Text = projectPath;
+            _pageStartCreateBasedOnProjectBuild.Items.Add(activeConfigurationName);
+            _pageStartCreateBasedOnProjectBuild.SelectedItem = activeConfigurationName;
         }
 
         private void Initialize()
@@ -1042,7 +1047,8 @@ namespace NugetPublishWizard
 
         private void _page6SaveTemplatePath_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-
+            if (saveTemplateDialog.ShowDialog() == DialogResult.OK)
+                SaveTemplate(_package, saveTemplateDialog.FileName);
         }
         #region Template load / save
         public void LoadTemplate(string fileName)
@@ -1058,6 +1064,17 @@ namespace NugetPublishWizard
                 Stream stream = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read);
                 NugetPackage p = (NugetPackage)formatter.Deserialize(stream);
                 stream.Close();
+
+                _package = p;
+                nugetPackageMetaDataBindingSource.DataSource = _package.MetaData;
+                _page1AuthorslistBox.Items.Clear();
+                _page1AuthorslistBox.Items.AddRange(_package.MetaData.Authors.ToArray());
+                _page4AddOwnersListBox.Items.Clear();
+                _page4AddOwnersListBox.Items.AddRange(_package.MetaData.Owners.ToArray());
+                _page4TagsListBox.Items.Clear();
+                _page4TagsListBox.Items.AddRange(_package.MetaData.Tags.ToArray());
+                dependenciesListBox.Items.Clear();
+                dependenciesListBox.Items.AddRange(_package.MetaData.Dependencies.ToArray());
             }
             catch
             {

@@ -2,6 +2,7 @@ using System;
 
 namespace NugetPublishWizard.Models
 {
+    [Serializable]
     public class NugetDependencie
     {
         public string Id { get; set; }
