@@ -806,7 +806,7 @@ namespace NugetPublishWizard
         {
             foreach (TreeNode child in parentNode.Nodes)
             {
-                if (child.Tag.GetType() == typeof(NugetPackageFile))
+                if (child.Tag is NugetPackageFile)
                 {
                     if (child.Checked)
                         _package.Content.Add(child.Tag as NugetPackageFile);
@@ -822,7 +822,7 @@ namespace NugetPublishWizard
         {
             foreach (TreeNode child in parentNode.Nodes)
             {
-                if (child.Tag.GetType() == typeof(NugetPackageFile))
+                if (child.Tag is NugetPackageFile)
                 {
                     if (child.Checked)
                         _package.Lib.Add(child.Tag as NugetPackageFile);

@@ -4,6 +4,7 @@
 using System;
 using System.IO;
 using System.Net;
+using System.Reflection;
 using NuGet.Packaging;
 
 namespace NuGet
@@ -11,6 +12,18 @@ namespace NuGet
     public static class Program
     {
         public static int Main(string[] args)
+        {
+            // NugetRemote starts this program as "<current directory>\NuGet.exe": under Mono that path hides
+            // the folder that the NuGet.Packaging assemblies lie in, so they are looked up beside this file.
+            AppDomain.CurrentDomain.AssemblyResolve += (sender, e) =>
+            {
+                string file = Path.Combine(Path.GetDirectoryName(typeof(Program).Assembly.Location.Replace('\\', '/')), new AssemblyName(e.Name).Name + ".dll");
+                return File.Exists(file) ? Assembly.LoadFrom(file) : null;
+            };
+            return Run(args);
+        }
+
+        private static int Run(string[] args)
         {
             try
             {
