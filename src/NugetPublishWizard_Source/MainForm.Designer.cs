@@ -443,6 +443,7 @@ namespace NugetPublishWizard
             this._pageStartApiKeyTextBox2.Location = new System.Drawing.Point(0, 20);
             this._pageStartApiKeyTextBox2.Name = "_pageStartApiKeyTextBox2";
             this._pageStartApiKeyTextBox2.Size = new System.Drawing.Size(320, 22);
+            this._pageStartApiKeyTextBox2.TextChanged += new System.EventHandler(this.apiKeyTextBox2_TextChanged);
             this._pageStartApiKeyTextBox2.TabIndex = 22;
             // 
             // _pageStartApiLabel
