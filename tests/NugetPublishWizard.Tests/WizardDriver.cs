@@ -98,6 +98,24 @@ namespace NugetPublishWizard.Tests
             Assert.Same(Get<WizardPage>(page), Wizard.SelectedPage);
         }
 
+        public string Error(string control)
+        {
+            return Get<ErrorProvider>("errorProvider1").GetError(Get<Control>(control));
+        }
+
+        // From page 1 of a create mode: a description and an author, Next up to the output directories, then build.
+        public List<string> FinishCreation(string outputFolder)
+        {
+            Type("_page1DescriptionTextBox", "A package");
+            Type("_page2AddAuthorTextBox", "Jane Doe");
+            Click("_page2AddAuthorButton");
+            NextTo("_Page6");
+            ChooseFolder(outputFolder);
+            Click("_page6AddOutputDirectorie");
+            NextTo("_Page8");
+            return BuildPanelLines();
+        }
+
         public List<string> BuildPanelLines()
         {
             return Get<FlowLayoutPanel>("_page6BuildPanel").Controls.Cast<Label>().Select(l => l.Text.Trim() + (l.Image == null ? "" : ((Bitmap)l.Image).GetPixel(8, 8).G > 100 ? " [success]" : " [failure]")).ToList();
