@@ -62,7 +62,7 @@ namespace Gallery
             string path = request.Url.AbsolutePath.Substring(new Uri(_prefix).AbsolutePath.Length);
             string[] parts = path.Split('/').Select(Uri.UnescapeDataString).ToArray();
 
-            if (parts[0] == "FeedService.svc" && parts.Length > 1 && parts[1] == "Packages()")
+            if (parts[0] == "FeedService.svc" && parts.Length > 1 && (parts[1] == "Packages()" || parts[1] == "Packages"))
             {
                 List<Dictionary<string, object>> found = _packages.Where(p => p.ContainsKey("Published")).ToList();
                 string filter = request.QueryString["$filter"];

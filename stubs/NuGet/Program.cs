@@ -33,7 +33,7 @@ namespace NuGet
                         return Pack(args[1]);
                     case "push":
                         string id = Send("PUT", args[2], "api/packages", args[4], File.ReadAllBytes(args[3]));
-                        Console.WriteLine("Publishing {0} to the live feed...", id);
+                        Console.WriteLine("Publishing {0} to the live feed...", id.Replace('/', ' '));
                         Send("POST", args[2], string.Format("api/packages/{0}/publish", id), args[4], null);
                         Console.WriteLine("Your package was published to the feed.");
                         return 0;

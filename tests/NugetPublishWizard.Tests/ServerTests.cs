@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using NugetPublishWizard.Models;
@@ -51,6 +53,31 @@ namespace NugetPublishWizard.Tests
 
                 lines = RunFromStartPage(gallery, "_pageStartModePackageStat", "Base.Lib", "3.0", "");
                 Assert.Equal(new[] { "Package not found on " + gallery.Url }, lines);
+            }
+        }
+
+        [Fact]
+        public void CreateThenPushAndPublish_PutsTheNewPackageOnTheFeed()
+        {
+            string folder = Path.Combine(WizardDriver.TempFolder(), "Fresh");
+            WizardDriver.WriteFile(folder, "readme.txt", "read me");
+
+            using (GalleryServer gallery = new GalleryServer())
+            using (WizardDriver w = new WizardDriver())
+            {
+                w.Type("_pageStartNugetServerTextBox", gallery.Url);
+                w.ChooseFolder(folder);
+                w.Call("createBasedOnFolderSelect_LinkClicked", null, null);
+                w.Next();
+                w.Type("_page6ApiKeyTextBox", ApiKey);
+                w.Get<CheckBox>("_page6PushToServerCheckBox").Checked = true;
+                w.Get<CheckBox>("_page6PublishToServerCheckBox").Checked = true;
+
+                List<string> lines = w.FinishCreation(WizardDriver.TempFolder());
+                Assert.Equal(4, lines.Count);
+                Assert.Equal("Publishing Fresh.Package 1.0.0 to the live feed...\nYour package was published to the feed. [success]", lines[2].Replace("\r", ""));
+                Assert.Equal("Publishing Fresh.Package 1.0.0.0 to the live feed...\nYour package was published to the feed. [success]", lines[3].Replace("\r", ""));
+                Assert.Equal("Fresh.Package", new GalleryFeedContext(new Uri(gallery.Url + "FeedService.svc")).Packages.ToList().Single().Id);
             }
         }
 
