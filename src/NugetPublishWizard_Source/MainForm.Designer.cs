@@ -955,7 +955,6 @@ namespace NugetPublishWizard
             this._page3AddDependencieButton.TabIndex = 14;
             this._page3AddDependencieButton.Text = "add newest version";
             this._page3AddDependencieButton.UseVisualStyleBackColor = true;
-            this._page3AddDependencieButton.Visible = false;
             this._page3AddDependencieButton.Click += new System.EventHandler(this.addDependencieButton_Click);
             // 
             // _page3AddDependencieVersionButton

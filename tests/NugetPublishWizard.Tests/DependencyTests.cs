@@ -34,7 +34,7 @@ namespace NugetPublishWizard.Tests
                 Assert.Equal(new[] { "Finder.Core (1.0.0)", "Finder.Extras (2.1.0)" }, available.Items.Cast<object>().Select(d => d.ToString()).OrderBy(d => d));
 
                 available.SelectedIndex = available.FindStringExact("Finder.Core (1.0.0)");
-                w.Call("addDependencieButton_Click", null, EventArgs.Empty);
+                w.Click("_page3AddDependencieButton");
                 w.Click("_page3AddDependencieVersionButton");
                 Assert.Equal(new[] { "The package is already in your dependencie list" }, w.Messages);
                 available.SelectedIndex = available.FindStringExact("Finder.Extras (2.1.0)");
