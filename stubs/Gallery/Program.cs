@@ -40,8 +40,7 @@ namespace Gallery
                 string body;
                 try
                 {
-                    lock (_packages)
-                        body = Handle(context.Request, ref status, ref contentType);
+                    body = Handle(context.Request, ref status, ref contentType);
                 }
                 catch (Exception ex)
                 {
