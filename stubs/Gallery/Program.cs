@@ -66,10 +66,7 @@ namespace Gallery
                 List<Dictionary<string, object>> found = _packages.Where(p => p.ContainsKey("Published")).ToList();
                 string filter = request.QueryString["$filter"];
                 if (filter != null)
-                {
-                    int position = 0;
-                    found = found.Where(p => { position = 0; return Evaluate(filter, ref position, p); }).ToList();
-                }
+                    found = found.Where(p => { int position = 0; return Evaluate(filter, ref position, p); }).ToList();
                 if (parts.Length > 2 && parts[2] == "$count")
                     return found.Count.ToString();
                 contentType = "application/atom+xml;charset=utf-8";
@@ -86,7 +83,7 @@ namespace Gallery
             if (request.HttpMethod == "PUT")
                 return Push(request.InputStream, apiKey, ref status);
 
-            Dictionary<string, object> package = _packages.FirstOrDefault(p => (string)p["Id"] == parts[2] && SameVersion((string)p["Version"], parts[3]));
+            Dictionary<string, object> package = Find(parts[2], parts[3]);
             if (package == null)
             {
                 status = 404;
@@ -124,7 +121,7 @@ namespace Gallery
             }
             _owners[id] = apiKey;
 
-            Dictionary<string, object> package = _packages.FirstOrDefault(p => (string)p["Id"] == id && SameVersion((string)p["Version"], version));
+            Dictionary<string, object> package = Find(id, version);
             if (package == null)
                 _packages.Add(package = new Dictionary<string, object>());
             package["Id"] = id;
@@ -142,6 +139,11 @@ namespace Gallery
             package["PackageSize"] = data.Length;
             File.WriteAllBytes(FileName(package), data.ToArray());
             return string.Format("{0}/{1}", id, version);
+        }
+
+        private static Dictionary<string, object> Find(string id, string version)
+        {
+            return _packages.FirstOrDefault(p => (string)p["Id"] == id && SameVersion((string)p["Version"], version));
         }
 
         private static bool SameVersion(string a, string b)

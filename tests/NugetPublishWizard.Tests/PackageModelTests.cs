@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
@@ -39,7 +38,6 @@ namespace NugetPublishWizard.Tests
         [Fact]
         public void Build_WritesAuthorsTagsAndDependencies_AndReportsAnInvalidPackage()
         {
-            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
             string folder = WizardDriver.TempFolder();
             NugetPackage package = new NugetPackage();
             package.MetaData.Id = "Model.Package";
