@@ -89,6 +89,7 @@ namespace NugetPublishWizard
             this._page1IdTextBox = new System.Windows.Forms.TextBox();
             this._page1AuthorslistBox = new System.Windows.Forms.ListBox();
             this._page1VersionTextBox = new System.Windows.Forms.TextBox();
+            this._page1LoadTemplatePath = new System.Windows.Forms.LinkLabel();
             this._page2 = new CristiPotlog.Controls.WizardPage();
             this._page3AddLocalDependencie = new System.Windows.Forms.Button();
             this._page3LocalDependencieIdTextBox = new System.Windows.Forms.TextBox();
@@ -733,6 +734,7 @@ namespace NugetPublishWizard
             this._page1.Controls.Add(_page1VersionLabel);
             this._page1.Controls.Add(this._page1VersionTextBox);
             this._page1.Controls.Add(_page1IdLabel);
+            this._page1.Controls.Add(this._page1LoadTemplatePath);
             this._page1.Description = "The following informations are required.";
             this._page1.Location = new System.Drawing.Point(0, 0);
             this._page1.Name = "_page1";
@@ -851,6 +853,18 @@ namespace NugetPublishWizard
             this._page1VersionTextBox.Name = "_page1VersionTextBox";
             this._page1VersionTextBox.Size = new System.Drawing.Size(547, 22);
             this._page1VersionTextBox.TabIndex = 3;
+            // 
+            // _page1LoadTemplatePath
+            // 
+            this._page1LoadTemplatePath.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this._page1LoadTemplatePath.AutoSize = true;
+            this._page1LoadTemplatePath.Location = new System.Drawing.Point(474, 70);
+            this._page1LoadTemplatePath.Name = "_page1LoadTemplatePath";
+            this._page1LoadTemplatePath.Size = new System.Drawing.Size(88, 13);
+            this._page1LoadTemplatePath.TabIndex = 15;
+            this._page1LoadTemplatePath.TabStop = true;
+            this._page1LoadTemplatePath.Text = "load template...";
+            this._page1LoadTemplatePath.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this._page1LoadTemplatePath_LinkClicked);
             // 
             // _page2
             // 
@@ -1730,6 +1744,7 @@ namespace NugetPublishWizard
         private System.Windows.Forms.ImageList buildPanelIcon;
         private System.Windows.Forms.ListBox _page6OutputDirectories;
         private System.Windows.Forms.LinkLabel _page6SaveTemplatePath;
+        private System.Windows.Forms.LinkLabel _page1LoadTemplatePath;
         private NugetPublishWizard.UI.SpinningProgress _page3FindDependencieSpinning;
         private CristiPotlog.Controls.WizardPage _Page8;
         private System.Windows.Forms.RadioButton _pageStartModePublishRadio;

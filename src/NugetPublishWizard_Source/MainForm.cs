@@ -1050,6 +1050,12 @@ namespace NugetPublishWizard
             if (saveTemplateDialog.ShowDialog() == DialogResult.OK)
                 SaveTemplate(_package, saveTemplateDialog.FileName);
         }
+
+        private void _page1LoadTemplatePath_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            if (openTemplateDialog.ShowDialog() == DialogResult.OK)
+                LoadTemplate(openTemplateDialog.FileName);
+        }
         #region Template load / save
         public void LoadTemplate(string fileName)
         {
@@ -1075,6 +1081,9 @@ namespace NugetPublishWizard
                 _page4TagsListBox.Items.AddRange(_package.MetaData.Tags.ToArray());
                 dependenciesListBox.Items.Clear();
                 dependenciesListBox.Items.AddRange(_package.MetaData.Dependencies.ToArray());
+                _page4LanguageComboBox.SelectedItem = _package.MetaData.Language.EnglishName;
+                _page6OutputDirectories.Items.Clear();
+                _page6OutputDirectories.Items.AddRange(_package.OutputDirectories.ToArray());
             }
             catch
             {

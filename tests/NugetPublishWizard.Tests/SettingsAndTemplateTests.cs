@@ -61,27 +61,37 @@ namespace NugetPublishWizard.Tests
                 w.Type("_page3LocalDependencieVersionTextBox", "2.0");
                 w.Click("_page3AddLocalDependencie");
                 w.Next();
+                w.Get<ComboBox>("_page4LanguageComboBox").SelectedItem = "German (Germany)";
                 w.Next();
                 w.Type("_page4AddTagTextBox", "demo");
                 w.Click("_page4AddTagButton");
                 w.NextTo("_Page6");
+                w.ChooseFolder(folder);
+                w.Click("_page6AddOutputDirectorie");
+                w.Next();
+                w.Back();
                 w.FileToChoose = template;
                 w.Call("_page6SaveTemplatePath_LinkClicked", null, null);
             }
 
             using (WizardDriver w = new WizardDriver())
             {
-                w.Form.LoadTemplate(template);
+                w.Next();
+                w.FileToChoose = template;
+                w.Call("_page1LoadTemplatePath_LinkClicked", null, null);
                 NugetPackageMetaData metaData = w.Get<NugetPackage>("_package").MetaData;
-                Assert.Equal("Template.Package", metaData.Id);
                 Assert.Equal(new[] { "Jane Doe" }, metaData.Authors);
                 Assert.Equal("Other.Lib (2.0)", metaData.Dependencies.Single().ToString());
-                w.Next();
                 Assert.Equal("Template.Package", w.Get<TextBox>("_page1IdTextBox").Text);
                 Assert.Equal("3.1", w.Get<TextBox>("_page1VersionTextBox").Text);
                 Assert.Equal(new object[] { "Jane Doe" }, w.Get<ListBox>("_page1AuthorslistBox").Items.Cast<object>());
                 Assert.Equal(new object[] { "demo" }, w.Get<ListBox>("_page4TagsListBox").Items.Cast<object>());
                 Assert.Equal("Other.Lib (2.0)", w.Get<ListBox>("dependenciesListBox").Items.Cast<object>().Single().ToString());
+                w.Next();
+                w.Next();
+                Assert.Equal("German (Germany)", w.Get<ComboBox>("_page4LanguageComboBox").SelectedItem);
+                w.NextTo("_Page6");
+                Assert.Equal(new object[] { folder }, w.Get<ListBox>("_page6OutputDirectories").Items.Cast<object>());
             }
         }
 
