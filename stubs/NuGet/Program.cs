@@ -5,6 +5,7 @@ using System;
 using System.IO;
 using System.Net;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using NuGet.Packaging;
 
 namespace NuGet
@@ -20,8 +21,20 @@ namespace NuGet
                 string file = Path.Combine(Path.GetDirectoryName(typeof(Program).Assembly.Location.Replace('\\', '/')), new AssemblyName(e.Name).Name + ".dll");
                 return File.Exists(file) ? Assembly.LoadFrom(file) : null;
             };
-            return Run(args);
+            int code = Run(args);
+            // Mono 6.8 now and then aborts at its own shutdown while it stops the I/O thread that HttpWebRequest
+            // started ("Assertion at mono-threads.c"), and that text would join the output NugetRemote lists:
+            // on Unix the stand-in leaves at once, its output written.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                Console.Out.Flush();
+                _exit(code);
+            }
+            return code;
         }
+
+        [DllImport("libc")]
+        private static extern void _exit(int status);
 
         private static int Run(string[] args)
         {
