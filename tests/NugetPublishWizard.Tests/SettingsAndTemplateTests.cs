@@ -80,6 +80,7 @@ namespace NugetPublishWizard.Tests
                 w.FileToChoose = template;
                 w.Call("_page1LoadTemplatePath_LinkClicked", null, null);
                 NugetPackageMetaData metaData = w.Get<NugetPackage>("_package").MetaData;
+                Assert.Equal("Template.Package", metaData.Id);
                 Assert.Equal(new[] { "Jane Doe" }, metaData.Authors);
                 Assert.Equal("Other.Lib (2.0)", metaData.Dependencies.Single().ToString());
                 Assert.Equal("Template.Package", w.Get<TextBox>("_page1IdTextBox").Text);
