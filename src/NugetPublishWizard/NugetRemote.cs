@@ -51,6 +51,7 @@ namespace NugetPublishWizard
             {
                 Output.Clear();
                 Output.Add(ex.Message);
+                output = ex.Message;
             }
             return false;
         }
@@ -70,6 +71,7 @@ namespace NugetPublishWizard
             {
                 Output.Clear();
                 Output.Add(ex.Message);
+                output = ex.Message;
             }
             return false;
         }
@@ -96,6 +98,7 @@ namespace NugetPublishWizard
                 {
                     Output.Clear();
                     Output.Add(ex.Message);
+                    output = ex.Message;
                 }
                 finally
                 {
@@ -106,6 +109,7 @@ namespace NugetPublishWizard
             {
                 Output.Clear();
                 Output.Add(ex.Message);
+                output = ex.Message;
             }
 
             return false;
@@ -172,13 +176,15 @@ namespace NugetPublishWizard
             p.BeginOutputReadLine();
 
             p.WaitForExit();
+            p.Dispose();
         }
 
         private void process_OutputDataReceived(object sender, DataReceivedEventArgs e)
         {
             if (e.Data == null)
                 return;
-            Output.Add(e.Data);
+            lock (Output)
+                Output.Add(e.Data);
         }
     }
 }

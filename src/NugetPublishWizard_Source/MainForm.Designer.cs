@@ -1784,6 +1784,7 @@ namespace NugetPublishWizard
         private System.Windows.Forms.RadioButton _pageStartModePackageStat;
         private System.Windows.Forms.TextBox _page7BuildPackageSummary;
         private NugetPublishWizard.Models.NugetPackage _package = new NugetPublishWizard.Models.NugetPackage();
+        private System.Collections.Generic.List<NugetPublishWizard.Models.NugetPackageFile> _templateFiles = new System.Collections.Generic.List<NugetPublishWizard.Models.NugetPackageFile>();
         private System.Windows.Forms.LinkLabel _pageEndCodePlexLink;
         private System.Windows.Forms.TreeNode contentNode = new System.Windows.Forms.TreeNode("Content");
         private System.Windows.Forms.TreeNode libNode = new System.Windows.Forms.TreeNode("Lib");

@@ -210,16 +210,18 @@ namespace NugetPublishWizard
             _page3FindDependencieSpinning.Tag = null;
 
             List<NugetDependencie> items = new List<NugetDependencie>();
+            string server = _pageStartNugetServerTextBox.Text;
+            string search = _page3FindDependencieTextBox.Text;
 
             new Thread(() =>
             {
                 Invoke(new SetFindidingDepedencyProcess(setFindidingDepedencyProcess), ProcessResult.None, ProcessState.Running, null, null);
 
-                GalleryFeedContext c = new GalleryFeedContext(new Uri(_pageStartNugetServerTextBox.Text+ "FeedService.svc"));
-
                 try
                 {
-                    foreach (NugetFeedService.PublishedPackage p in c.Packages.Where(p => p.Id.Contains(_page3FindDependencieTextBox.Text)).ToList<NugetFeedService.PublishedPackage>())
+                    GalleryFeedContext c = new GalleryFeedContext(new Uri(server + "FeedService.svc"));
+
+                    foreach (NugetFeedService.PublishedPackage p in c.Packages.Where(p => p.Id.Contains(search)).ToList<NugetFeedService.PublishedPackage>())
                     {
                         items.Add(new NugetDependencie() { Id = p.Id, Version = p.Version });
                     }
@@ -353,6 +355,7 @@ namespace NugetPublishWizard
         private void _wizard_BeforeSwitchPages(object sender, Wizard.BeforeSwitchPagesEventArgs e)
         {
             errorProvider1.SetError(_pageStartCreateBasedOnProjectPathLabel, string.Empty);
+            errorProvider1.SetError(_pageStartCreateBasedOnProjectBuild, string.Empty);
             errorProvider1.SetError(_pageStartCreateBasedOnFolderLabel, string.Empty);
             errorProvider1.SetError(_pageStartApiKeyTextBox2, string.Empty);
             errorProvider1.SetError(_pageStartExistingPackagePath, string.Empty);
@@ -393,6 +396,11 @@ namespace NugetPublishWizard
                             errorProvider1.SetError(_pageStartCreateBasedOnProjectPathLabel, "Select a Project");
                             e.Cancel = true;
                         }
+                        else if (_pageStartCreateBasedOnProjectBuild.SelectedItem == null)
+                        {
+                            errorProvider1.SetError(_pageStartCreateBasedOnProjectBuild, "Select a build");
+                            e.Cancel = true;
+                        }
                         else
                         {
                             _package.ProjectFileName = _pageStartCreateBasedOnProjectPathLabel.Text;
@@ -427,7 +435,7 @@ namespace NugetPublishWizard
                         _Mode = ActionType.Create;
                     else
                     {
-                        if (_page6ApiKeyTextBox.Text == string.Empty && !_pageStartModePackageStat.Checked)
+                        if (!Guid.TryParse(_page6ApiKeyTextBox.Text, out Guid apiKey) && !_pageStartModePackageStat.Checked)
                         {
                             errorProvider1.SetError(_pageStartApiKeyTextBox2, "Insert a valid Api Key");
                             e.Cancel = true;
@@ -539,6 +547,9 @@ namespace NugetPublishWizard
                 }
                 else if (_wizard.SelectedPage == _Page5) // package Content selected
                 {
+                    // the tree's files are put in anew on each pass; a loaded template's files stay
+                    _package.Content.RemoveAll(f => !_templateFiles.Contains(f));
+                    _package.Lib.RemoveAll(f => !_templateFiles.Contains(f));
                     SetPackageContent(contentNode);
                     SetPackageLib(libNode);
 
@@ -567,7 +578,7 @@ namespace NugetPublishWizard
                     {
                         if (_page6PushToServerCheckBox.Checked || _page6PublishToServerCheckBox.Checked)
                         {
-                            if (_page6ApiKeyTextBox.Text == string.Empty)
+                            if (!Guid.TryParse(_page6ApiKeyTextBox.Text, out Guid apiKey))
                             {
                                 errorProvider1.SetError(_page6ApiKeyTextBox, "Please provide a valid Api Key");
                                 e.Cancel = true;
@@ -965,8 +976,7 @@ namespace NugetPublishWizard
             }
             else
             {
-                _page6ApiKeyTextBox.Text = string.Empty;
-                _pageStartApiKeyTextBox2.Text = string.Empty;
+                _pageStartApiKeyTextBox2.Text = _page6ApiKeyTextBox.Text;
                 _page6PushToServerCheckBox.Enabled = false;
                 _page6PublishToServerCheckBox.Enabled = false;
             }
@@ -1067,11 +1077,12 @@ namespace NugetPublishWizard
                 
                 IFormatter formatter = new BinaryFormatter();
                 formatter.Binder = new TemplateSerializationBinder();
-                Stream stream = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read);
-                NugetPackage p = (NugetPackage)formatter.Deserialize(stream);
-                stream.Close();
+                NugetPackage p;
+                using (Stream stream = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read))
+                    p = (NugetPackage)formatter.Deserialize(stream);
 
                 _package = p;
+                _templateFiles = _package.Content.Concat(_package.Lib).ToList();
                 nugetPackageMetaDataBindingSource.DataSource = _package.MetaData;
                 _page1AuthorslistBox.Items.Clear();
                 _page1AuthorslistBox.Items.AddRange(_package.MetaData.Authors.ToArray());
@@ -1085,8 +1096,9 @@ namespace NugetPublishWizard
                 _page6OutputDirectories.Items.Clear();
                 _page6OutputDirectories.Items.AddRange(_package.OutputDirectories.ToArray());
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
 
         }
@@ -1121,7 +1133,8 @@ namespace NugetPublishWizard
                 if (!allowed)
                     throw new SerializationException(string.Format("Type {0} is not allowed in a template", typeName));
 
-                return Type.GetType(string.Format("{0}, {1}", typeName, assemblyName));
+                // each type argument of a generic type is checked as a type of its own
+                return Type.GetType(string.Format("{0}, {1}", typeName, assemblyName), null, (a, name, ignoreCase) => name == baseName && a.GetName().Name == assembly ? a.GetType(name, true, ignoreCase) : BindToType(a.FullName, name));
             }
         }
         #endregion

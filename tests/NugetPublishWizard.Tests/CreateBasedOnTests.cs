@@ -76,6 +76,8 @@ namespace NugetPublishWizard.Tests
                 Directory.CreateDirectory(Path.Combine(Path.GetDirectoryName(w.FileToChoose), "bin"));
                 w.Call("createBasedOnProjectSelect_LinkClicked", null, null);
                 Assert.Equal(new[] { "The selected project doesnt contain an bin directory", "The selected project´s bin directory doesnt contain a build" }, w.Messages);
+                w.Next();
+                Assert.Equal("Select a build", w.Error("_pageStartCreateBasedOnProjectBuild"));
 
                 w.FileToChoose = project;
                 w.Call("createBasedOnProjectSelect_LinkClicked", null, null);

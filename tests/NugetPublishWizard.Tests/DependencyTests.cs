@@ -78,6 +78,11 @@ namespace NugetPublishWizard.Tests
                 Assert.Equal(ProcessState.NotStarted, spinning.State);
                 w.Call("findDependencieSpinning_Click", spinning, EventArgs.Empty);
                 Assert.Equal(new[] { ((Exception)spinning.Tag).Message }, w.Messages);
+
+                w.Get<TextBox>("_pageStartNugetServerTextBox").Text = string.Empty;
+                w.Click("_page3FindDependencieButton");
+                WizardDriver.Until(() => w.Get<Button>("_page3FindDependencieButton").Enabled);
+                Assert.IsType<UriFormatException>(spinning.Tag);
             }
         }
     }

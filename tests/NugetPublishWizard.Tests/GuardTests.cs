@@ -22,7 +22,7 @@ namespace NugetPublishWizard.Tests
                 Assert.Equal("Select a Folder", w.Error("_pageStartCreateBasedOnFolderLabel"));
 
                 w.Check("_pageStartModePublishRadio");
-                w.Type("_pageStartApiKeyTextBox2", "");
+                w.Type("_pageStartApiKeyTextBox2", "8a1f4c3e");
                 w.Type("_pageStartPublishRemoveId", "Some.Lib");
                 w.Type("_pageStartPublishRemoveVersion", "1.0");
                 w.Next();
@@ -65,6 +65,9 @@ namespace NugetPublishWizard.Tests
                 w.Next();
                 Assert.Equal("Please provide at least one output directory", w.Error("_page6OutputDirectoryLabel"));
                 Assert.Same(w.Get<WizardPage>("_Page6"), w.Wizard.SelectedPage);
+                w.Back();
+                w.Next();
+                Assert.Single(w.Get<NugetPublishWizard.Models.NugetPackage>("_package").Content);
             }
         }
     }

@@ -15,7 +15,7 @@ namespace NugetPublishWizard.Tests
     public class SettingsAndTemplateTests
     {
         [Fact]
-        public void ApiKey_AGuidIsKeptForTheNextStart_AndOtherTextIsCleared()
+        public void ApiKey_AGuidIsKeptForTheNextStart_AndOtherTextStaysUnsaved()
         {
             const string key = "0f8fad5b-d9cb-469f-a165-70867728950e";
             using (WizardDriver w = new WizardDriver())
@@ -32,9 +32,9 @@ namespace NugetPublishWizard.Tests
                 Assert.Equal(key, w.Get<TextBox>("_page6ApiKeyTextBox").Text);
                 Assert.Equal(key, w.Get<TextBox>("_pageStartApiKeyTextBox2").Text);
 
-                w.Type("_pageStartApiKeyTextBox2", "not a key");
-                Assert.Equal(string.Empty, w.Get<TextBox>("_page6ApiKeyTextBox").Text);
-                Assert.Equal(string.Empty, w.Get<TextBox>("_pageStartApiKeyTextBox2").Text);
+                w.Type("_pageStartApiKeyTextBox2", "0f8fad5b");
+                Assert.Equal("0f8fad5b", w.Get<TextBox>("_page6ApiKeyTextBox").Text);
+                Assert.Equal("0f8fad5b", w.Get<TextBox>("_pageStartApiKeyTextBox2").Text);
                 Assert.False(w.Get<CheckBox>("_page6PushToServerCheckBox").Enabled);
             }
             settings.Reload();
@@ -104,6 +104,7 @@ namespace NugetPublishWizard.Tests
             Assert.Equal(typeof(FileInfo), binder.BindToType(typeof(FileInfo).Assembly.FullName, typeof(FileInfo).FullName));
             Assert.Throws<SerializationException>(() => binder.BindToType(typeof(AppDomain).Assembly.FullName, typeof(System.Collections.Hashtable).FullName));
             Assert.Throws<SerializationException>(() => binder.BindToType(typeof(Form).Assembly.FullName, typeof(Form).FullName));
+            Assert.Throws<SerializationException>(() => binder.BindToType(typeof(AppDomain).Assembly.FullName, typeof(System.Collections.Generic.List<Form>).FullName));
 
             string template = Path.Combine(WizardDriver.TempFolder(), "foreign.nupkgtmpl");
             using (FileStream stream = File.Create(template))

@@ -14,7 +14,7 @@ namespace NugetPublishWizard.Models
 
         public override bool Equals(object obj)
         {
-            if (obj.GetType() == typeof(DBNull))
+            if (!(obj is NugetDependencie))
                 return false;
             return this.Id == ((NugetDependencie)obj).Id;
         }
