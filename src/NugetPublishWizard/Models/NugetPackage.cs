@@ -50,40 +50,46 @@ namespace NugetPublishWizard.Models
             tmpDirectory += string.Format("{0}\\", g.ToString());
             Directory.CreateDirectory(tmpDirectory);
 
-            FileInfo nuspecFile = new FileInfo(string.Format("{0}\\Package.nuspec", tmpDirectory));
-            CreateNugetspecFile(nuspecFile);
-
-            //copy files to temp Folder
-            foreach (NugetPackageFile packageFile in Content)
+            try
             {
-                NugetPackageFile d = packageFile;
-                FileInfo destFile = new FileInfo(string.Format("{0}\\{1}", tmpDirectory, d.PackageFile));
-                if (!destFile.Directory.Exists)
-                    destFile.Directory.Create();
-                d.LocalFile.CopyTo(destFile.FullName, true);
-            }
+                FileInfo nuspecFile = new FileInfo(string.Format("{0}\\Package.nuspec", tmpDirectory));
+                CreateNugetspecFile(nuspecFile);
 
-            foreach (NugetPackageFile packageFile in Lib)
+                //copy files to temp Folder
+                foreach (NugetPackageFile packageFile in Content)
+                {
+                    NugetPackageFile d = packageFile;
+                    FileInfo destFile = new FileInfo(string.Format("{0}\\{1}", tmpDirectory, d.PackageFile));
+                    if (!destFile.Directory.Exists)
+                        destFile.Directory.Create();
+                    d.LocalFile.CopyTo(destFile.FullName, true);
+                }
+
+                foreach (NugetPackageFile packageFile in Lib)
+                {
+                    NugetPackageFile d = packageFile;
+                    FileInfo destFile = new FileInfo(string.Format("{0}\\{1}", tmpDirectory, d.PackageFile));
+                    if (!destFile.Directory.Exists)
+                        destFile.Directory.Create();
+                    d.LocalFile.CopyTo(destFile.FullName, true);
+                }
+
+                NugetRemote nugetRemote = new NugetRemote();
+                bool result = nugetRemote.Pack(nuspecFile.FullName);
+                filePath = string.Format("{0}\\{1}.{2}.nupkg", Environment.CurrentDirectory, MetaData.Id, MetaData.Version);
+                if (File.Exists(filePath) && result)
+                {
+                    output = "Package successfuly created";
+                    return true;
+                }
+
+                output = nugetRemote.Output[nugetRemote.Output.Count - 1];
+                return false;
+            }
+            finally
             {
-                NugetPackageFile d = packageFile;
-                FileInfo destFile = new FileInfo(string.Format("{0}\\{1}", tmpDirectory, d.PackageFile));
-                if (!destFile.Directory.Exists)
-                    destFile.Directory.Create();
-                d.LocalFile.CopyTo(destFile.FullName, true);
+                Directory.Delete(tmpDirectory, true);
             }
-
-            NugetRemote nugetRemote = new NugetRemote();
-            bool result = nugetRemote.Pack(nuspecFile.FullName);
-            filePath = string.Format("{0}\\{1}.{2}.nupkg", Environment.CurrentDirectory, MetaData.Id, MetaData.Version);
-            Directory.Delete(tmpDirectory, true);
-            if (File.Exists(filePath) && result)
-            {
-                output = "Package successfuly created";
-                return true;
-            }
-
-            output = nugetRemote.Output[nugetRemote.Output.Count - 1];
-            return false;
         }
 
         public static bool Push(string packagePath, string source, string apiKey, ref string output)
